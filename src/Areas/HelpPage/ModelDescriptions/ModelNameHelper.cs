@@ -18,7 +18,7 @@ namespace D365BC_SharePointO365_Integration.Areas.HelpPage.ModelDescriptions {
             string modelName = type.Name;
             if (type.IsGenericType)
             {
-                // Format the generic type name to something like: GenericOfAgurment1AndArgument2
+                // Format the generic type name to something like: GenericOfArgument1AndArgument2
                 Type genericTypeDefinition = type.GetGenericTypeDefinition();
                 Type[] genericArguments = type.GetGenericArguments();
                 string genericTypeName = genericTypeDefinition.Name;
